@@ -3,7 +3,8 @@ using System;
 namespace DotNetSdk.DTO
 {
     /// <summary>
-    /// Keys are trimmed and checked by the client constructor; Environment picks the base URL.
+    /// Keys are trimmed and checked by the client constructor; Environment picks the base URL, which
+    /// BaseAddress replaces when it is given.
     /// </summary>
     public class LantevexApiClientConfiguration
     {

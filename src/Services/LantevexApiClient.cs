@@ -43,7 +43,7 @@ namespace DotNetSdk.Services
             Console.WriteLine($"AccessKey: {lantevexApiClientConfiguration.AccessKey}");
             Console.WriteLine("SecretKey: [hidden]");
 
-            // BaseAddress from the configuration is not used; the URL comes only from Environment.
+            // Environment is required even when BaseAddress is given; BaseAddress then replaces its URL.
             if (string.IsNullOrEmpty(lantevexApiClientConfiguration.Environment))
             {
                 throw new ArgumentException("Environment must be specified.");
@@ -69,7 +69,7 @@ namespace DotNetSdk.Services
             // Set up HttpClient
             _httpClient = new HttpClient
             {
-                BaseAddress = new Uri(baseUrl),
+                BaseAddress = new Uri(string.IsNullOrWhiteSpace(lantevexApiClientConfiguration.BaseAddress) ? baseUrl : lantevexApiClientConfiguration.BaseAddress),
                 Timeout = TimeSpan.FromMilliseconds(1000000)
             };
 
