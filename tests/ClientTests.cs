@@ -27,6 +27,13 @@ namespace DotNetSdk.Tests
             Assert.Equal(120.5, link.PendingAmount);
             Assert.Equal(PaymentLinkStatus.Created, link.LinkStatus);
             Assert.Equal($"{_gateway.BaseAddress}/pay/{link.PaymentId}", link.PaymentLink);
+
+            var subdomain = PayGatewayFixture.LinkRequest("REF-LINK-SUBDOMAIN");
+            subdomain.Customers[0].Email = "ada@mail.example.co.uk";
+            Assert.Equal("ada@mail.example.co.uk", (await client.CreatePaymentLink(subdomain)).Customers[0].Email);
+            var bare = new CreatePaymentLinkRequest();
+            bare.AddCustomer(new PaymentLinkCustomerRequest("Ada", "Lovelace", "ada@example.com", "4155550100"));
+            Assert.Single(bare.Customers);
         }
 
         [Fact]

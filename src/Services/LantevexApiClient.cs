@@ -430,7 +430,7 @@ namespace DotNetSdk.Services
 
                 // The lookahead limits the whole address to 1 to 320 characters, so the separate
                 // length check below cannot fail after this.
-                if (!string.IsNullOrWhiteSpace(customer.Email) && !Regex.IsMatch(customer.Email.Trim(), @"^(?=.{1,320}$)[\w]+[\w.+\-]*@[a-zA-Z0-9\-]+\.[a-zA-Z]{2,}$", RegexOptions.None, TimeSpan.FromMilliseconds(500)))
+                if (!string.IsNullOrWhiteSpace(customer.Email) && !Regex.IsMatch(customer.Email.Trim(), @"^(?=.{1,320}$)[\w]+[\w.+\-]*@([a-zA-Z0-9\-]+\.)+[a-zA-Z]{2,}$", RegexOptions.None, TimeSpan.FromMilliseconds(500)))
                 {
                     ThrowValidationError("SE0013");
                 }

@@ -4,14 +4,13 @@ using DotNetSdk.DTO.Requests;
 namespace DotNetSdk.DTO.Requests
 {
     /// <summary>
-    /// Body for creating a payment link. The parameterless constructor leaves Customers null, so
-    /// AddCustomer fails unless Customers is assigned first.
+    /// Body for creating a payment link. Both constructors start Customers as an empty list.
     /// </summary>
     public class CreatePaymentLinkRequest
     {
         public CreatePaymentLinkRequest()
         {
-            
+            Customers = new List<PaymentLinkCustomerRequest>();
         }
         /// <summary>
         /// expireBy defaults to 90 * 24 * 60 = 129600, which is 90 days if the unit is minutes.
