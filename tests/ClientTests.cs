@@ -60,6 +60,7 @@ namespace DotNetSdk.Tests
             Assert.Equal(OperationType.Refund, recorded.OperationType);
             Assert.Equal(Guid.Parse(link.PaymentId), recorded.ReferenceTransactionId);
             Assert.Equal(PaymentStatus.Refunded, (await client.GetPaymentStatusByTransactionId(link.PaymentId)).PaymentStatus);
+            Assert.False((await client.CreateRefund(new CreateRefundRequest { TransactionId = link.PaymentId, OrderId = "REF-REFUND", Amount = 5 })).IsError);
         }
 
         [Fact]

@@ -162,8 +162,8 @@ namespace DotNetSdk.Services
                 throw new ArgumentException(ErrorCodeMapping.GetErrorMessage("SE0002"));
             }
 
-            // Remarks must not be null here; the limit is 225 characters.
-            if (request.Remarks.Length > 225)
+            // Remarks may be left null; the limit is 225 characters.
+            if (request.Remarks?.Length > 225)
             {
                 throw new ArgumentException(ErrorCodeMapping.GetErrorMessage("SE0007"));
             }
