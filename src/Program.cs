@@ -1,6 +1,7 @@
 using System.IO;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.DependencyInjection.Extensions;
 using Microsoft.Extensions.Hosting;
 
 namespace DotNetSdk
@@ -31,11 +32,10 @@ namespace DotNetSdk
                     // Read configuration from appsettings.json
                     services.AddSingleton<IConfiguration>(context.Configuration);
 
-                    // This second registration reads appsettings.json again without reload, and as
-                    // the later IConfiguration registration it is the one a single resolve
-                    // returns.
+                    // This second one reads appsettings.json alone, without reload, and is added only
+                    // where no IConfiguration is registered yet, so the host's configuration stays.
                     IConfigurationRoot configurationBuilder = new ConfigurationBuilder().AddJsonFile("appsettings.json").Build();
-                    services.AddSingleton<IConfiguration>(configurationBuilder);
+                    services.TryAddSingleton<IConfiguration>(configurationBuilder);
                 });
     }
 }

@@ -11,9 +11,9 @@ namespace DotNetSdk.Tests
         [Fact]
         public async Task HostStartsWithAppSettingsAndStops()
         {
-            using var host = Program.CreateHostBuilder(new string[0]).Build();
+            using var host = Program.CreateHostBuilder(new[] { "--Gateway:Environment=UAT" }).Build();
             await host.StartAsync();
-            Assert.NotNull(host.Services.GetRequiredService<IConfiguration>());
+            Assert.Equal("UAT", host.Services.GetRequiredService<IConfiguration>()["Gateway:Environment"]);
             await host.StopAsync();
         }
     }
