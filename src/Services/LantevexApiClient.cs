@@ -105,18 +105,17 @@ namespace DotNetSdk.Services
         public async Task<GetTransactionByIdResponse> GetPaymentStatusByTransactionId(string id)
         {
             ValidateId(id);
-            // The doubled braces give the literal "{id}", which Replace then swaps; the id is
-            // inserted without URL encoding.
-            string endpoint = $"api/payments/{{id}}".Replace("{id}", id);
+            // The doubled braces give the literal "{id}", which Replace then swaps for the
+            // URL-encoded id.
+            string endpoint = $"api/payments/{{id}}".Replace("{id}", Uri.EscapeDataString(id));
             return await ExecuteGetAndLogAsync<GetTransactionByIdResponse>(endpoint);
         }
 
         public async Task<GetTransactionByRefNoResponse> GetPaymentStatusByReferenceId(string refNo)
         {
             ValidateRefNo(refNo);
-            // Same pattern as above; the reference number is inserted into the path without
-            // encoding.
-            string endpoint = $"api/payments/refno/{{referenceNumber}}".Replace("{referenceNumber}", refNo);
+            // Same pattern as above, with the reference number URL-encoded.
+            string endpoint = $"api/payments/refno/{{referenceNumber}}".Replace("{referenceNumber}", Uri.EscapeDataString(refNo));
             return await ExecuteGetAndLogAsync<GetTransactionByRefNoResponse>(endpoint);
         }
 
