@@ -83,14 +83,14 @@ namespace DotNetSdk.Services
         {
             ValidateCreatePaymentLinkRequest(createPaymentLinkRequest);
 
-            return await ExecutePostAndLogAsync<CreatePaymentLinkRequest, CreatePaymentLinkResponse>("api/paymentlinks", createPaymentLinkRequest);
+            return await ExecutePostAndLogAsync<CreatePaymentLinkRequest, CreatePaymentLinkResponse>(ApiEndPoints.CreatePaymentLinkEndpoint, createPaymentLinkRequest);
         }
 
 
         public async Task<CreateQRCodeResponse> CreatePaymentQRCode(CreateQRCodeRequest createQRCodeRequest)
         {
             ValidateCreateQRCodeRequest(createQRCodeRequest);
-            return await ExecutePostAndLogAsync<CreateQRCodeRequest, CreateQRCodeResponse>("api/paymentqrcodes", createQRCodeRequest);
+            return await ExecutePostAndLogAsync<CreateQRCodeRequest, CreateQRCodeResponse>(ApiEndPoints.CreateQRCodeEndpoint, createQRCodeRequest);
         }
         /// <summary>
         /// Unlike links and QR codes, refunds go through ExecutePostAsync, so the request payload
@@ -99,15 +99,14 @@ namespace DotNetSdk.Services
         public async Task<CreateRefundResponse> CreateRefund(CreateRefundRequest createRefundRequest)
         {
             ValidateCreateRefundRequest(createRefundRequest);
-            return await ExecutePostAsync<CreateRefundRequest, CreateRefundResponse>("api/refunds", createRefundRequest);
+            return await ExecutePostAsync<CreateRefundRequest, CreateRefundResponse>(ApiEndPoints.CreateRefundEndpoint, createRefundRequest);
         }
 
         public async Task<GetTransactionByIdResponse> GetPaymentStatusByTransactionId(string id)
         {
             ValidateId(id);
-            // The doubled braces give the literal "{id}", which Replace then swaps for the
-            // URL-encoded id.
-            string endpoint = $"api/payments/{{id}}".Replace("{id}", Uri.EscapeDataString(id));
+            // Replace swaps the "{id}" placeholder for the URL-encoded id.
+            string endpoint = ApiEndPoints.GetTransactionStatusById.Replace("{id}", Uri.EscapeDataString(id));
             return await ExecuteGetAndLogAsync<GetTransactionByIdResponse>(endpoint);
         }
 
@@ -115,7 +114,7 @@ namespace DotNetSdk.Services
         {
             ValidateRefNo(refNo);
             // Same pattern as above, with the reference number URL-encoded.
-            string endpoint = $"api/payments/refno/{{referenceNumber}}".Replace("{referenceNumber}", Uri.EscapeDataString(refNo));
+            string endpoint = ApiEndPoints.GetTransactionStatusByRefNo.Replace("{referenceNumber}", Uri.EscapeDataString(refNo));
             return await ExecuteGetAndLogAsync<GetTransactionByRefNoResponse>(endpoint);
         }
 
