@@ -157,7 +157,7 @@ namespace DotNetSdk.Services
 
             if (request.Amount <= 0)
             {
-                throw new ArgumentException(ErrorCodeMapping.GetErrorMessage("SE0002"));
+                throw new ArgumentException(ErrorCodeMapping.GetErrorMessage(ValidationErrorCodes.InvalidAmount));
             }
 
             // Remarks may be left null; the limit is 225 characters.
@@ -182,7 +182,7 @@ namespace DotNetSdk.Services
         {
             if (string.IsNullOrWhiteSpace(refNo))
             {
-                throw new ArgumentException(ErrorCodeMapping.GetErrorMessage("SE0015"));
+                throw new ArgumentException(ErrorCodeMapping.GetErrorMessage(ValidationErrorCodes.ReferenceNoMissing));
             }
         }
 
