@@ -34,8 +34,7 @@ namespace DotNetSdk
 
                     // This second one reads appsettings.json alone, without reload, and is added only
                     // where no IConfiguration is registered yet, so the host's configuration stays.
-                    IConfigurationRoot configurationBuilder = new ConfigurationBuilder().AddJsonFile("appsettings.json").Build();
-                    services.TryAddSingleton<IConfiguration>(configurationBuilder);
+                    services.TryAddSingleton<IConfiguration>(new ConfigurationBuilder().AddJsonFile("appsettings.json").Build());
                 });
     }
 }
