@@ -26,7 +26,7 @@ namespace DotNetSdk.Services
         {
             // Only Version, Environment and BaseAddress are printed here; the keys are kept out of
             // this line.
-            Console.WriteLine("Configuration: " + Newtonsoft.Json.JsonConvert.SerializeObject(new { lantevexApiClientConfiguration.Version, lantevexApiClientConfiguration.Environment, lantevexApiClientConfiguration.BaseAddress }));
+            Console.WriteLine("Configuration: " + JsonConvert.SerializeObject(new { lantevexApiClientConfiguration.Version, lantevexApiClientConfiguration.Environment, lantevexApiClientConfiguration.BaseAddress }));
 
             // Validate inputs
             if (string.IsNullOrWhiteSpace(lantevexApiClientConfiguration.AccessKey) || string.IsNullOrWhiteSpace(lantevexApiClientConfiguration.SecretKey))
@@ -56,7 +56,7 @@ namespace DotNetSdk.Services
             {
                 // A name that parses but has no URL entry is rejected the same way as an unknown
                 // name.
-                if (!Constants.EnvConstants.EnvironmentUrls.TryGetValue(environmentType, out baseUrl))
+                if (!EnvConstants.EnvironmentUrls.TryGetValue(environmentType, out baseUrl))
                 {
                     throw new ArgumentException("Invalid environment specified. Use 'DEV', 'UAT', or 'PROD'.");
                 }

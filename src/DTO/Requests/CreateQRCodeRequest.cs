@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DotNetSdk.DTO.Requests;
 
 namespace DotNetSdk.DTO.Requests
 {
