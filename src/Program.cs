@@ -33,7 +33,9 @@ namespace DotNetSdk
                     services.AddSingleton<IConfiguration>(context.Configuration);
 
                     // This second one reads appsettings.json alone, without reload, and is added only
-                    // where no IConfiguration is registered yet, so the host's configuration stays.
+                    // where no IConfiguration is registered yet. The line above always registers one,
+                    // so the host's configuration stays and this build only requires the file to be
+                    // beside the built program.
                     services.TryAddSingleton<IConfiguration>(new ConfigurationBuilder().AddJsonFile("appsettings.json").Build());
                 });
     }
